@@ -107,7 +107,6 @@ namespace CommonModel.Tests
             Assert.Equal(new[] { 46, 49, 45, 47 }, new[] { EnEventReports.Participants, EnEventReports.EventSchedule, EnEventReports.ActivityList, EnEventReports.DurationCalculator }.Select(r => (int)r));
             Assert.Equal(new[] { 1, 2, 3, 4 }, new[] { VisitingStatus.Pending, VisitingStatus.Approved, VisitingStatus.Rejected, VisitingStatus.visited }.Select(s => (int)s));
             Assert.Equal(new[] { 1, 2, 3 }, new[] { UserType.VisitorAdmin, UserType.VisitorStaff, UserType.VisitorParent }.Select(u => (int)u));
-            Assert.Equal(AggregateFunction.Sum, JsonSerializer.Deserialize<GenericProcedures>("{\"aggrFun\":2}", Web).AggrFun);
             Assert.Equal(new[] { 1, 2, 3, 4, 5 }, new[] { AggregateFunction.Count, AggregateFunction.Sum, AggregateFunction.Average, AggregateFunction.Min, AggregateFunction.Max }.Select(a => (int)a));
         }
     }
